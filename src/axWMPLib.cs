@@ -602,16 +602,14 @@ public class _WMPOCXEvents_MediaCollectionMediaRemovedEvent {
 /// </summary>
 public class AxWindowsMediaPlayer : System.Windows.Forms.AxHost {
     
-    private AxWindowsMediaPlayerEventMulticaster eventMulticaster;
-    
     private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
     
     public AxWindowsMediaPlayer() : base("6bf52a52-394a-11d3-b153-00c04f79faa6") {
     }
     
     protected override void CreateSink() {
-        this.eventMulticaster = new AxWindowsMediaPlayerEventMulticaster(this);
-        this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.GetOcx(), this.eventMulticaster, typeof(_WMPOCXEvents));
+        AxWindowsMediaPlayerEventMulticaster sink = new AxWindowsMediaPlayerEventMulticaster(this);
+        this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.GetOcx(), sink, typeof(_WMPOCXEvents));
     }
     
     protected override void DetachSink() {
